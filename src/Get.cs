@@ -1,0 +1,43 @@
+using System.Drawing;
+using System.IO;
+using System.Net;
+using WZ.Useful.Commons;
+
+namespace WelleFen
+{
+    public static class Get
+    {
+        public static Image GetMethod(string url)
+        {
+            Image img = null;
+            try
+            {
+                url = "http://10.103.11.236:8085/" + url;
+
+                System.Text.StringBuilder builder = new System.Text.StringBuilder();
+
+                builder.Append(url);
+
+                HttpWebRequest wr = (HttpWebRequest)WebRequest.Create(builder.ToString());
+
+                wr.Method = "GET";
+
+                HttpWebResponse response = (HttpWebResponse)wr.GetResponse();
+
+                using (Stream stream = response.GetResponseStream())
+                {
+
+                    img = Image.FromStream(stream);
+
+                    stream.Close();
+                }
+            }
+            catch
+            {
+                LogTextHelper.WriteLine("", "image url", url);
+            }
+
+            return img;
+        }
+    }
+}
