@@ -12,7 +12,7 @@ namespace WelleFen
             Image img = null;
             try
             {
-                url = "http://10.103.11.236:8085/" + url;
+                url = Properties.Settings.Default.ImageServerUrl + url;
 
                 System.Text.StringBuilder builder = new System.Text.StringBuilder();
 

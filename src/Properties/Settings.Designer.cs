@@ -19,5 +19,14 @@ namespace WelleFen.Properties {
                 return ((string)(this["WelleFen_TranService_SrmTranService"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://10.103.11.236:8085/")]
+        public string ImageServerUrl {
+            get {
+                return ((string)(this["ImageServerUrl"]));
+            }
+        }
     }
 }

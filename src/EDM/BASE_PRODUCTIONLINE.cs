@@ -1,0 +1,7 @@
+namespace WelleFen.EDM
+{
+    public class BASE_PRODUCTIONLINE
+    {
+        public int ID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace WelleFen.EDM
+{
+    public class ERP_EPRORDER
+    {
+        public int ID { get; set; }
+    }
+}

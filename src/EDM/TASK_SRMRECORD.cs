@@ -1,0 +1,7 @@
+namespace WelleFen.EDM
+{
+    public class TASK_SRMRECORD
+    {
+        public int ID { get; set; }
+    }
+}
