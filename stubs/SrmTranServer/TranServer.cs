@@ -47,7 +47,6 @@ namespace SrmTranServer
         private readonly SortedSet<int> unFullSides = new SortedSet<int>();
         private readonly string imageFolder;
         private readonly HttpListener listener = new HttpListener();
-        private Thread thread;
 
         /// <summary>
         /// 读入数据文件：每行 编号,货物条码,重量,故障信息；# 开头为注释
@@ -71,8 +70,7 @@ namespace SrmTranServer
         public void Start()
         {
             listener.Start();
-            thread = new Thread(Serve) { IsBackground = true };
-            thread.Start();
+            new Thread(Serve) { IsBackground = true }.Start();
         }
 
         public void Dispose()
@@ -138,8 +136,8 @@ namespace SrmTranServer
                 response.StatusCode = 500;
                 body = new XElement(Soap + "Fault", new XElement("faultcode", "soap:Client"), new XElement("faultstring", ex.Message));
             }
-            XDocument envelope = new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", body)));
-            byte[] data = new UTF8Encoding(false).GetBytes(envelope.Declaration + envelope.ToString(SaveOptions.DisableFormatting));
+            XElement envelope = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", body));
+            byte[] data = new UTF8Encoding(false).GetBytes(envelope.ToString(SaveOptions.DisableFormatting));
             response.ContentType = "text/xml; charset=utf-8";
             response.OutputStream.Write(data, 0, data.Length);
         }
