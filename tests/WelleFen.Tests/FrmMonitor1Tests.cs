@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using WelleFen.TranService;
@@ -93,8 +91,7 @@ namespace WelleFen.Tests
         {
             Server.Dispose();
             Assert.True(Pump(() => Find<Label>("lblStatus").Text.StartsWith("无法连接输送线服务")));
-            string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "log", DateTime.Now.ToString("yyyy-MM-dd") + ".log");
-            Assert.Contains("\ttran service\t", File.ReadAllText(log));
+            Assert.Contains("\ttran service\t", TodaysLog());
             Assert.True(form.Visible);
         }
     }

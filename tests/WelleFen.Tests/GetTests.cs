@@ -1,6 +1,4 @@
-using System;
 using System.Drawing;
-using System.IO;
 using Xunit;
 
 namespace WelleFen.Tests
@@ -20,8 +18,7 @@ namespace WelleFen.Tests
         public void MissingPictureIsNullAndLogged()
         {
             Assert.Null(Get.GetMethod("TP9999.jpg"));
-            string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "log", DateTime.Now.ToString("yyyy-MM-dd") + ".log");
-            Assert.Contains("\timage url\thttp://127.0.0.1:18731/TP9999.jpg", File.ReadAllText(log));
+            Assert.Contains("\timage url\thttp://127.0.0.1:18731/TP9999.jpg", TodaysLog());
         }
     }
 }

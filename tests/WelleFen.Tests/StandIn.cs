@@ -42,6 +42,14 @@ namespace WelleFen.Tests
         }
 
         /// <summary>
+        /// LogTextHelper 替身在程序目录下写的当天日志
+        /// </summary>
+        protected static string TodaysLog()
+        {
+            return File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "log", DateTime.Now.ToString("yyyy-MM-dd") + ".log"));
+        }
+
+        /// <summary>
         /// 处理窗口消息，直到条件成立或超过 10 秒
         /// </summary>
         protected static bool Pump(Func<bool> done)
