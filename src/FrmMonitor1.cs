@@ -117,6 +117,8 @@ namespace WelleFen
                 return;
             }
             selectedTran = (int)item;
+            // 只有最后选择的列表保留选择，刷新时才不会拉回另一个列表的旧选择
+            (sender == lstGoods ? lstError : lstGoods).ClearSelected();
             try
             {
                 int tran = selectedTran.Value;

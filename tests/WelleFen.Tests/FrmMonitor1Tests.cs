@@ -66,9 +66,15 @@ namespace WelleFen.Tests
         {
             WaitForLists();
             Find<ListBox>("lstGoods").SelectedItem = 101;
+            Find<ListBox>("lstError").SelectedItem = 102;
             Find<Button>("btnClear").PerformClick();
-            Assert.Equal("清除货物 输送线101，应答：True", Find<Label>("lblStatus").Text);
-            Assert.True(Pump(() => Items("lstGoods").SequenceEqual(new[] { 102, 104 })));
+            Assert.Equal("清除货物 输送线102，应答：True", Find<Label>("lblStatus").Text);
+            Assert.True(Pump(() => Items("lstGoods").SequenceEqual(new[] { 101, 104 })));
+
+            // 刷新不能把选择拉回另一个列表原来选中的输送线
+            Assert.Null(Find<ListBox>("lstGoods").SelectedItem);
+            Find<Button>("btnReset").PerformClick();
+            Assert.StartsWith("复位 输送线102，", Find<Label>("lblStatus").Text);
         }
 
         [Fact]
