@@ -27,7 +27,9 @@ namespace WelleFen
                 using (Stream stream = response.GetResponseStream())
                 {
 
-                    img = Image.FromStream(stream);
+                    MemoryStream memory = new MemoryStream();
+                    stream.CopyTo(memory);
+                    img = Image.FromStream(memory);
 
                     stream.Close();
                 }
