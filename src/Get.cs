@@ -14,11 +14,7 @@ namespace WelleFen
             {
                 url = Properties.Settings.Default.ImageServerUrl + url;
 
-                System.Text.StringBuilder builder = new System.Text.StringBuilder();
-
-                builder.Append(url);
-
-                HttpWebRequest wr = (HttpWebRequest)WebRequest.Create(builder.ToString());
+                HttpWebRequest wr = (HttpWebRequest)WebRequest.Create(url);
 
                 wr.Method = "GET";
 
