@@ -57,15 +57,15 @@ namespace WelleFen
             set { _onLine = value; }
         }
 
-        private int _ararm;
+        private int _alarm;
 
         /// <summary>
         /// 报警
         /// </summary>
-        public int ararm
+        public int alarm
         {
-            get { return _ararm; }
-            set { _ararm = value; }
+            get { return _alarm; }
+            set { _alarm = value; }
         }
 
         private int _taskFinish;
